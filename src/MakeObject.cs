@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class MakeObject : MonoBehaviour
@@ -12,8 +11,7 @@ public class MakeObject : MonoBehaviour
 		Vector3 position = new Vector3(0f, 0f, 0f);
 		// Spawns at the world origin with no rotation; the copy is removed ten seconds after
 		// Start.
-		object instance = UnityEngine.Object.Instantiate(prefab, position, Quaternion.identity);
-		UnityEngine.Object.Destroy((UnityEngine.Object)RuntimeServices.Coerce(instance, typeof(UnityEngine.Object)), 10f);
+		Destroy(Instantiate(prefab, position, Quaternion.identity), 10f);
 	}
 
 	public void Main()
