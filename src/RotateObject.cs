@@ -10,7 +10,7 @@ public class RotateObject : MonoBehaviour
 	{
 		// Scaling by frame time keeps the turn frame-rate independent, in degrees per second.
 		float angle = Time.deltaTime * speed;
-		base.transform.Rotate(0f, angle, 0f);
+		transform.Rotate(0f, angle, 0f);
 	}
 
 	public void Main()
